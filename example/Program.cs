@@ -3,7 +3,6 @@
 using System;
 using System.Linq;
 using Mono.Cecil;
-using Mono.Cecil.Cil;
 using Unity.VisualScripting.Generated.Aot;
 
 namespace Example
