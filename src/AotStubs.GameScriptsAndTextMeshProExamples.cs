@@ -1,6 +1,3 @@
-using Unity.Mathematics;
-using Unity.VisualScripting;
-using UnityEngine;
 using UnityEngine.Scripting;
 
 namespace Unity.VisualScripting.Generated.Aot

@@ -1,9 +1,6 @@
 #pragma warning disable 0618
 namespace Unity.VisualScripting.Generated.Aot
 {
-    using System;
-    using Unity.VisualScripting;
-    
     public partial class AotStubs
     {
         /// <summary>

@@ -1,7 +1,3 @@
-using System;
-using System.Collections.Concurrent;
-using System.Diagnostics.CodeAnalysis;
-
 namespace Unity.VisualScripting.Generated.Aot
 {
     public partial class AotStubs

@@ -1,6 +1,4 @@
-using System;
 using UnityEngine.Scripting;
-using Unity.VisualScripting;
 
 namespace Unity.VisualScripting.Generated.Aot
 {
