@@ -27,9 +27,9 @@ namespace Unity.VisualScripting.Generated.Aot
             // leave out the one the graph needs. The constructor argument is null; the line exists
             // for the closed type it names.
             var invoker1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            // The casts keep the argument types identical to the invoker's type parameters, so the
-            // call refers to the same instantiation.
-            invoker1.Invoke(null, (UnityEngine.Object)a, (UnityEngine.Object)b);
+            // Passing the operands references the Invoke overload that takes arguments, the one a
+            // two-operand comparison goes through.
+            invoker1.Invoke(null, a, b);
             // Calling Invoke with the target alone references that call shape as well, so both
             // forms appear in compiled code.
             invoker1.Invoke(null);
@@ -49,7 +49,7 @@ namespace Unity.VisualScripting.Generated.Aot
             // null.
             var result1 = (a != b);
             var invoker1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            invoker1.Invoke(null, (UnityEngine.Object)a, (UnityEngine.Object)b);
+            invoker1.Invoke(null, a, b);
             invoker1.Invoke(null);
         }
 
@@ -64,11 +64,11 @@ namespace Unity.VisualScripting.Generated.Aot
             // The conversion returns false for null and for a destroyed object, so for the null
             // local here the result is false. The explicit cast names the conversion operator
             // itself rather than any other boolean test.
-            var result1 = (bool)(UnityEngine.Object)a;
+            var result1 = (bool)a;
             // This invoker has one operand type and bool for the result. That closed type differs
             // from the two-operand invoker used for == and !=, so each needs its own reference.
             var invoker1 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            invoker1.Invoke(null, (UnityEngine.Object)a);
+            invoker1.Invoke(null, a);
             invoker1.Invoke(null);
         }
 
@@ -78,7 +78,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object a = null; UnityEngine.Object b = null;
             var result1 = (a == b);
             var invoker1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            invoker1.Invoke(null, (UnityEngine.Object)a, (UnityEngine.Object)b);
+            invoker1.Invoke(null, a, b);
             invoker1.Invoke(null);
         }
 
@@ -88,7 +88,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object a = null; UnityEngine.Object b = null;
             var result1 = (a != b);
             var invoker1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            invoker1.Invoke(null, (UnityEngine.Object)a, (UnityEngine.Object)b);
+            invoker1.Invoke(null, a, b);
             invoker1.Invoke(null);
         }
 
@@ -96,9 +96,9 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_UIElements_UIRenderer_op_Implicit()
         {
             UnityEngine.Object a = null;
-            var result1 = (bool)(UnityEngine.Object)a;
+            var result1 = (bool)a;
             var invoker1 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            invoker1.Invoke(null, (UnityEngine.Object)a);
+            invoker1.Invoke(null, a);
             invoker1.Invoke(null);
         }
 
@@ -108,7 +108,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object a = null; UnityEngine.Object b = null;
             var result1 = (a == b);
             var invoker1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            invoker1.Invoke(null, (UnityEngine.Object)a, (UnityEngine.Object)b);
+            invoker1.Invoke(null, a, b);
             invoker1.Invoke(null);
         }
 
@@ -118,7 +118,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object a = null; UnityEngine.Object b = null;
             var result1 = (a != b);
             var invoker1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            invoker1.Invoke(null, (UnityEngine.Object)a, (UnityEngine.Object)b);
+            invoker1.Invoke(null, a, b);
             invoker1.Invoke(null);
         }
 
@@ -126,9 +126,9 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_UIElements_StyleSheet_op_Implicit()
         {
             UnityEngine.Object a = null;
-            var result1 = (bool)(UnityEngine.Object)a;
+            var result1 = (bool)a;
             var invoker1 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            invoker1.Invoke(null, (UnityEngine.Object)a);
+            invoker1.Invoke(null, a);
             invoker1.Invoke(null);
         }
 
@@ -138,7 +138,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object a = null; UnityEngine.Object b = null;
             var result1 = (a == b);
             var invoker1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            invoker1.Invoke(null, (UnityEngine.Object)a, (UnityEngine.Object)b);
+            invoker1.Invoke(null, a, b);
             invoker1.Invoke(null);
         }
 
@@ -148,7 +148,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object a = null; UnityEngine.Object b = null;
             var result1 = (a != b);
             var invoker1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            invoker1.Invoke(null, (UnityEngine.Object)a, (UnityEngine.Object)b);
+            invoker1.Invoke(null, a, b);
             invoker1.Invoke(null);
         }
 
@@ -156,9 +156,9 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_UIElements_ThemeStyleSheet_op_Implicit()
         {
             UnityEngine.Object a = null;
-            var result1 = (bool)(UnityEngine.Object)a;
+            var result1 = (bool)a;
             var invoker1 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            invoker1.Invoke(null, (UnityEngine.Object)a);
+            invoker1.Invoke(null, a);
             invoker1.Invoke(null);
         }
 
@@ -168,7 +168,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object a = null; UnityEngine.Object b = null;
             var result1 = (a == b);
             var invoker1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            invoker1.Invoke(null, (UnityEngine.Object)a, (UnityEngine.Object)b);
+            invoker1.Invoke(null, a, b);
             invoker1.Invoke(null);
         }
 
@@ -178,7 +178,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object a = null; UnityEngine.Object b = null;
             var result1 = (a != b);
             var invoker1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            invoker1.Invoke(null, (UnityEngine.Object)a, (UnityEngine.Object)b);
+            invoker1.Invoke(null, a, b);
             invoker1.Invoke(null);
         }
 
@@ -186,9 +186,9 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_UIElements_PanelTextSettings_op_Implicit()
         {
             UnityEngine.Object a = null;
-            var result1 = (bool)(UnityEngine.Object)a;
+            var result1 = (bool)a;
             var invoker1 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            invoker1.Invoke(null, (UnityEngine.Object)a);
+            invoker1.Invoke(null, a);
             invoker1.Invoke(null);
         }
 
@@ -198,7 +198,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object a = null; UnityEngine.Object b = null;
             var result1 = (a == b);
             var invoker1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            invoker1.Invoke(null, (UnityEngine.Object)a, (UnityEngine.Object)b);
+            invoker1.Invoke(null, a, b);
             invoker1.Invoke(null);
         }
 
@@ -208,7 +208,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object a = null; UnityEngine.Object b = null;
             var result1 = (a != b);
             var invoker1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            invoker1.Invoke(null, (UnityEngine.Object)a, (UnityEngine.Object)b);
+            invoker1.Invoke(null, a, b);
             invoker1.Invoke(null);
         }
 
@@ -216,9 +216,9 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_UIElements_VisualTreeAsset_op_Implicit()
         {
             UnityEngine.Object a = null;
-            var result1 = (bool)(UnityEngine.Object)a;
+            var result1 = (bool)a;
             var invoker1 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            invoker1.Invoke(null, (UnityEngine.Object)a);
+            invoker1.Invoke(null, a);
             invoker1.Invoke(null);
         }
 
@@ -228,7 +228,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object a = null; UnityEngine.Object b = null;
             var result1 = (a == b);
             var invoker1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            invoker1.Invoke(null, (UnityEngine.Object)a, (UnityEngine.Object)b);
+            invoker1.Invoke(null, a, b);
             invoker1.Invoke(null);
         }
 
@@ -238,7 +238,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object a = null; UnityEngine.Object b = null;
             var result1 = (a != b);
             var invoker1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            invoker1.Invoke(null, (UnityEngine.Object)a, (UnityEngine.Object)b);
+            invoker1.Invoke(null, a, b);
             invoker1.Invoke(null);
         }
 
@@ -246,9 +246,9 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_UIElements_VectorImage_op_Implicit()
         {
             UnityEngine.Object a = null;
-            var result1 = (bool)(UnityEngine.Object)a;
+            var result1 = (bool)a;
             var invoker1 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            invoker1.Invoke(null, (UnityEngine.Object)a);
+            invoker1.Invoke(null, a);
             invoker1.Invoke(null);
         }
 
@@ -258,7 +258,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object a = null; UnityEngine.Object b = null;
             var result1 = (a == b);
             var invoker1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            invoker1.Invoke(null, (UnityEngine.Object)a, (UnityEngine.Object)b);
+            invoker1.Invoke(null, a, b);
             invoker1.Invoke(null);
         }
 
@@ -268,7 +268,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object a = null; UnityEngine.Object b = null;
             var result1 = (a != b);
             var invoker1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            invoker1.Invoke(null, (UnityEngine.Object)a, (UnityEngine.Object)b);
+            invoker1.Invoke(null, a, b);
             invoker1.Invoke(null);
         }
 
@@ -280,9 +280,9 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_UIElements_InputSystem_InputSystemEventSystem_op_Implicit()
         {
             UnityEngine.Object a = null;
-            var result1 = (bool)(UnityEngine.Object)a;
+            var result1 = (bool)a;
             var invoker1 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            invoker1.Invoke(null, (UnityEngine.Object)a);
+            invoker1.Invoke(null, a);
             invoker1.Invoke(null);
         }
 
@@ -292,7 +292,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object a = null; UnityEngine.Object b = null;
             var result1 = (a == b);
             var invoker1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            invoker1.Invoke(null, (UnityEngine.Object)a, (UnityEngine.Object)b);
+            invoker1.Invoke(null, a, b);
             invoker1.Invoke(null);
         }
 
@@ -302,7 +302,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object a = null; UnityEngine.Object b = null;
             var result1 = (a != b);
             var invoker1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            invoker1.Invoke(null, (UnityEngine.Object)a, (UnityEngine.Object)b);
+            invoker1.Invoke(null, a, b);
             invoker1.Invoke(null);
         }
 
@@ -314,9 +314,9 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_WheelCollider_op_Implicit()
         {
             UnityEngine.Object a = null;
-            var result1 = (bool)(UnityEngine.Object)a;
+            var result1 = (bool)a;
             var invoker1 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            invoker1.Invoke(null, (UnityEngine.Object)a);
+            invoker1.Invoke(null, a);
             invoker1.Invoke(null);
         }
 
@@ -326,7 +326,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object a = null; UnityEngine.Object b = null;
             var result1 = (a == b);
             var invoker1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            invoker1.Invoke(null, (UnityEngine.Object)a, (UnityEngine.Object)b);
+            invoker1.Invoke(null, a, b);
             invoker1.Invoke(null);
         }
 
@@ -336,7 +336,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object a = null; UnityEngine.Object b = null;
             var result1 = (a != b);
             var invoker1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            invoker1.Invoke(null, (UnityEngine.Object)a, (UnityEngine.Object)b);
+            invoker1.Invoke(null, a, b);
             invoker1.Invoke(null);
         }
 
@@ -344,9 +344,9 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_Video_VideoClip_op_Implicit()
         {
             UnityEngine.Object a = null;
-            var result1 = (bool)(UnityEngine.Object)a;
+            var result1 = (bool)a;
             var invoker1 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            invoker1.Invoke(null, (UnityEngine.Object)a);
+            invoker1.Invoke(null, a);
             invoker1.Invoke(null);
         }
 
@@ -356,7 +356,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object a = null; UnityEngine.Object b = null;
             var result1 = (a == b);
             var invoker1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            invoker1.Invoke(null, (UnityEngine.Object)a, (UnityEngine.Object)b);
+            invoker1.Invoke(null, a, b);
             invoker1.Invoke(null);
         }
 
@@ -366,7 +366,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object a = null; UnityEngine.Object b = null;
             var result1 = (a != b);
             var invoker1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            invoker1.Invoke(null, (UnityEngine.Object)a, (UnityEngine.Object)b);
+            invoker1.Invoke(null, a, b);
             invoker1.Invoke(null);
         }
 
@@ -374,9 +374,9 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_Video_VideoPlayer_op_Implicit()
         {
             UnityEngine.Object a = null;
-            var result1 = (bool)(UnityEngine.Object)a;
+            var result1 = (bool)a;
             var invoker1 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            invoker1.Invoke(null, (UnityEngine.Object)a);
+            invoker1.Invoke(null, a);
             invoker1.Invoke(null);
         }
 
@@ -386,7 +386,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object a = null; UnityEngine.Object b = null;
             var result1 = (a == b);
             var invoker1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            invoker1.Invoke(null, (UnityEngine.Object)a, (UnityEngine.Object)b);
+            invoker1.Invoke(null, a, b);
             invoker1.Invoke(null);
         }
 
@@ -396,7 +396,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object a = null; UnityEngine.Object b = null;
             var result1 = (a != b);
             var invoker1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            invoker1.Invoke(null, (UnityEngine.Object)a, (UnityEngine.Object)b);
+            invoker1.Invoke(null, a, b);
             invoker1.Invoke(null);
         }
 
@@ -404,9 +404,9 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_WindZone_op_Implicit()
         {
             UnityEngine.Object a = null;
-            var result1 = (bool)(UnityEngine.Object)a;
+            var result1 = (bool)a;
             var invoker1 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            invoker1.Invoke(null, (UnityEngine.Object)a);
+            invoker1.Invoke(null, a);
             invoker1.Invoke(null);
         }
 
@@ -416,7 +416,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object a = null; UnityEngine.Object b = null;
             var result1 = (a == b);
             var invoker1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            invoker1.Invoke(null, (UnityEngine.Object)a, (UnityEngine.Object)b);
+            invoker1.Invoke(null, a, b);
             invoker1.Invoke(null);
         }
 
@@ -426,7 +426,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object a = null; UnityEngine.Object b = null;
             var result1 = (a != b);
             var invoker1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            invoker1.Invoke(null, (UnityEngine.Object)a, (UnityEngine.Object)b);
+            invoker1.Invoke(null, a, b);
             invoker1.Invoke(null);
         }
 
@@ -438,9 +438,9 @@ namespace Unity.VisualScripting.Generated.Aot
     public static void Del_op_Implicit()
     {
         UnityEngine.Object a = null;
-        var result1 = (bool)(UnityEngine.Object)a;
+        var result1 = (bool)a;
         var invoker1 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-        invoker1.Invoke(null, (UnityEngine.Object)a);
+        invoker1.Invoke(null, a);
         invoker1.Invoke(null);
     }
 
@@ -450,7 +450,7 @@ namespace Unity.VisualScripting.Generated.Aot
         UnityEngine.Object a = null; UnityEngine.Object b = null;
         var result1 = (a == b);
         var invoker1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-        invoker1.Invoke(null, (UnityEngine.Object)a, (UnityEngine.Object)b);
+        invoker1.Invoke(null, a, b);
         invoker1.Invoke(null);
     }
 
@@ -460,7 +460,7 @@ namespace Unity.VisualScripting.Generated.Aot
         UnityEngine.Object a = null; UnityEngine.Object b = null;
         var result1 = (a != b);
         var invoker1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-        invoker1.Invoke(null, (UnityEngine.Object)a, (UnityEngine.Object)b);
+        invoker1.Invoke(null, a, b);
         invoker1.Invoke(null);
     }
 
@@ -473,9 +473,9 @@ namespace Unity.VisualScripting.Generated.Aot
     public static void Ability_op_Implicit()
     {
         UnityEngine.Object a = null;
-        var result1 = (bool)(UnityEngine.Object)a;
+        var result1 = (bool)a;
         var invoker1 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-        invoker1.Invoke(null, (UnityEngine.Object)a);
+        invoker1.Invoke(null, a);
         invoker1.Invoke(null);
     }
 
@@ -485,7 +485,7 @@ namespace Unity.VisualScripting.Generated.Aot
         UnityEngine.Object a = null; UnityEngine.Object b = null;
         var result1 = (a == b);
         var invoker1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-        invoker1.Invoke(null, (UnityEngine.Object)a, (UnityEngine.Object)b);
+        invoker1.Invoke(null, a, b);
         invoker1.Invoke(null);
     }
 
@@ -495,7 +495,7 @@ namespace Unity.VisualScripting.Generated.Aot
         UnityEngine.Object a = null; UnityEngine.Object b = null;
         var result1 = (a != b);
         var invoker1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-        invoker1.Invoke(null, (UnityEngine.Object)a, (UnityEngine.Object)b);
+        invoker1.Invoke(null, a, b);
         invoker1.Invoke(null);
     }
 
@@ -507,9 +507,9 @@ namespace Unity.VisualScripting.Generated.Aot
     public static void Dice_op_Implicit()
     {
         UnityEngine.Object a = null;
-        var result1 = (bool)(UnityEngine.Object)a;
+        var result1 = (bool)a;
         var invoker1 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-        invoker1.Invoke(null, (UnityEngine.Object)a);
+        invoker1.Invoke(null, a);
         invoker1.Invoke(null);
     }
 
@@ -519,7 +519,7 @@ namespace Unity.VisualScripting.Generated.Aot
         UnityEngine.Object a = null; UnityEngine.Object b = null;
         var result1 = (a == b);
         var invoker1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-        invoker1.Invoke(null, (UnityEngine.Object)a, (UnityEngine.Object)b);
+        invoker1.Invoke(null, a, b);
         invoker1.Invoke(null);
     }
 
@@ -529,7 +529,7 @@ namespace Unity.VisualScripting.Generated.Aot
         UnityEngine.Object a = null; UnityEngine.Object b = null;
         var result1 = (a != b);
         var invoker1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-        invoker1.Invoke(null, (UnityEngine.Object)a, (UnityEngine.Object)b);
+        invoker1.Invoke(null, a, b);
         invoker1.Invoke(null);
     }
 
@@ -537,9 +537,9 @@ namespace Unity.VisualScripting.Generated.Aot
     public static void Gear_op_Implicit()
     {
         UnityEngine.Object a = null;
-        var result1 = (bool)(UnityEngine.Object)a;
+        var result1 = (bool)a;
         var invoker1 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-        invoker1.Invoke(null, (UnityEngine.Object)a);
+        invoker1.Invoke(null, a);
         invoker1.Invoke(null);
     }
 
@@ -549,7 +549,7 @@ namespace Unity.VisualScripting.Generated.Aot
         UnityEngine.Object a = null; UnityEngine.Object b = null;
         var result1 = (a == b);
         var invoker1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-        invoker1.Invoke(null, (UnityEngine.Object)a, (UnityEngine.Object)b);
+        invoker1.Invoke(null, a, b);
         invoker1.Invoke(null);
     }
 
@@ -559,7 +559,7 @@ namespace Unity.VisualScripting.Generated.Aot
         UnityEngine.Object a = null; UnityEngine.Object b = null;
         var result1 = (a != b);
         var invoker1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-        invoker1.Invoke(null, (UnityEngine.Object)a, (UnityEngine.Object)b);
+        invoker1.Invoke(null, a, b);
         invoker1.Invoke(null);
     }
 
@@ -567,9 +567,9 @@ namespace Unity.VisualScripting.Generated.Aot
     public static void Idea_op_Implicit()
     {
         UnityEngine.Object a = null;
-        var result1 = (bool)(UnityEngine.Object)a;
+        var result1 = (bool)a;
         var invoker1 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-        invoker1.Invoke(null, (UnityEngine.Object)a);
+        invoker1.Invoke(null, a);
         invoker1.Invoke(null);
     }
 
@@ -579,7 +579,7 @@ namespace Unity.VisualScripting.Generated.Aot
         UnityEngine.Object a = null; UnityEngine.Object b = null;
         var result1 = (a == b);
         var invoker1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-        invoker1.Invoke(null, (UnityEngine.Object)a, (UnityEngine.Object)b);
+        invoker1.Invoke(null, a, b);
         invoker1.Invoke(null);
     }
 
@@ -589,7 +589,7 @@ namespace Unity.VisualScripting.Generated.Aot
         UnityEngine.Object a = null; UnityEngine.Object b = null;
         var result1 = (a != b);
         var invoker1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-        invoker1.Invoke(null, (UnityEngine.Object)a, (UnityEngine.Object)b);
+        invoker1.Invoke(null, a, b);
         invoker1.Invoke(null);
     }
 
@@ -601,9 +601,9 @@ namespace Unity.VisualScripting.Generated.Aot
     public static void GameManager_op_Implicit()
     {
         UnityEngine.Object a = null;
-        var result1 = (bool)(UnityEngine.Object)a;
+        var result1 = (bool)a;
         var invoker1 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-        invoker1.Invoke(null, (UnityEngine.Object)a);
+        invoker1.Invoke(null, a);
         invoker1.Invoke(null);
     }
 
@@ -613,7 +613,7 @@ namespace Unity.VisualScripting.Generated.Aot
         UnityEngine.Object a = null; UnityEngine.Object b = null;
         var result1 = (a == b);
         var invoker1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-        invoker1.Invoke(null, (UnityEngine.Object)a, (UnityEngine.Object)b);
+        invoker1.Invoke(null, a, b);
         invoker1.Invoke(null);
     }
 
@@ -623,7 +623,7 @@ namespace Unity.VisualScripting.Generated.Aot
         UnityEngine.Object a = null; UnityEngine.Object b = null;
         var result1 = (a != b);
         var invoker1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-        invoker1.Invoke(null, (UnityEngine.Object)a, (UnityEngine.Object)b);
+        invoker1.Invoke(null, a, b);
         invoker1.Invoke(null);
     }
 
@@ -631,9 +631,9 @@ namespace Unity.VisualScripting.Generated.Aot
     public static void RankManager_op_Implicit()
     {
         UnityEngine.Object a = null;
-        var result1 = (bool)(UnityEngine.Object)a;
+        var result1 = (bool)a;
         var invoker1 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-        invoker1.Invoke(null, (UnityEngine.Object)a);
+        invoker1.Invoke(null, a);
         invoker1.Invoke(null);
     }
 
@@ -647,7 +647,7 @@ namespace Unity.VisualScripting.Generated.Aot
         UnityEngine.Object a = null; UnityEngine.Object b = null;
         var result1 = (a == b);
         var invoker1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-        invoker1.Invoke(null, (UnityEngine.Object)a, (UnityEngine.Object)b);
+        invoker1.Invoke(null, a, b);
         invoker1.Invoke(null);
     }
 

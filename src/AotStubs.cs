@@ -1,4 +1,3 @@
-using System.Reflection;
 using UnityEngine;
 
 namespace Unity.VisualScripting.Generated.Aot
@@ -35,7 +34,7 @@ namespace Unity.VisualScripting.Generated.Aot
             // instance while running, so without this line a graph that calls the operator through
             // an invoker has no compiled code to run. The MethodInfo is null because the stub only
             // has to be compiled and is never run.
-            InvokerBase invoker = new StaticFunctionInvoker<Object, Object, System.Boolean>((MethodInfo)null);
+            InvokerBase invoker = new StaticFunctionInvoker<Object, Object, System.Boolean>(null);
             // Passing both operands references the overload that takes arguments, which is the one
             // a two-operand comparison goes through. With null values this call is never
             // meaningful at run time; it exists only so the overload is referenced.
@@ -54,18 +53,18 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void StatManager_op_Implicit()
         {
             Object op_Implicit_0 = default(Object);
-            // The explicit cast goes through UnityEngine.Object's implicit conversion to bool, the
-            // truth test that is false for null or destroyed objects. A cast on its own is not a
-            // valid statement, hence the unused local. Writing op_Implicit_0 != null would
-            // reference the inequality operator instead, so the cast form is what keeps the
+            // The assignment goes through UnityEngine.Object's implicit conversion to bool, the
+            // truth test that is false for null or destroyed objects. A conversion on its own is
+            // not a valid statement, hence the unused local. Writing op_Implicit_0 != null would
+            // reference the inequality operator instead, so the assignment is what keeps the
             // conversion.
-            System.Boolean op_Implicit_1 = (System.Boolean)op_Implicit_0;
+            System.Boolean op_Implicit_1 = op_Implicit_0;
 
             // The truth test takes one operand, so this invoker is closed over Object and Boolean
             // only. It is a different generic instance from the two-operand comparison invoker and
             // has to be referenced in its own right. The comparison instance does not stand in for
             // it.
-            InvokerBase invoker = new StaticFunctionInvoker<Object, System.Boolean>((MethodInfo)null);
+            InvokerBase invoker = new StaticFunctionInvoker<Object, System.Boolean>(null);
             invoker.Invoke(null, op_Implicit_0);
             invoker.Invoke(null);
         }
@@ -84,7 +83,7 @@ namespace Unity.VisualScripting.Generated.Aot
             // This is the same closed invoker type as in the inequality stubs. Repeating it lets
             // each stub stand alone, so deleting any one stub never removes the invoker that
             // another one still needs.
-            InvokerBase invoker = new StaticFunctionInvoker<Object, Object, System.Boolean>((MethodInfo)null);
+            InvokerBase invoker = new StaticFunctionInvoker<Object, Object, System.Boolean>(null);
             invoker.Invoke(null, op_Equality_0, op_Equality_1);
             invoker.Invoke(null);
         }
@@ -97,7 +96,7 @@ namespace Unity.VisualScripting.Generated.Aot
             Object op_Inequality_1 = default(Object);
             var op_Inequality_2 = op_Inequality_0 != op_Inequality_1;
 
-            InvokerBase invoker = new StaticFunctionInvoker<Object, Object, System.Boolean>((MethodInfo)null);
+            InvokerBase invoker = new StaticFunctionInvoker<Object, Object, System.Boolean>(null);
             invoker.Invoke(null, op_Inequality_0, op_Inequality_1);
             invoker.Invoke(null);
         }
@@ -105,9 +104,9 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void CameraScript_op_Implicit()
         {
             Object op_Implicit_0 = default(Object);
-            System.Boolean op_Implicit_1 = (System.Boolean)op_Implicit_0;
+            System.Boolean op_Implicit_1 = op_Implicit_0;
 
-            InvokerBase invoker = new StaticFunctionInvoker<Object, System.Boolean>((MethodInfo)null);
+            InvokerBase invoker = new StaticFunctionInvoker<Object, System.Boolean>(null);
             invoker.Invoke(null, op_Implicit_0);
             invoker.Invoke(null);
         }
@@ -118,7 +117,7 @@ namespace Unity.VisualScripting.Generated.Aot
             Object op_Equality_1 = default(Object);
             var op_Equality_2 = op_Equality_0 == op_Equality_1;
 
-            InvokerBase invoker = new StaticFunctionInvoker<Object, Object, System.Boolean>((MethodInfo)null);
+            InvokerBase invoker = new StaticFunctionInvoker<Object, Object, System.Boolean>(null);
             invoker.Invoke(null, op_Equality_0, op_Equality_1);
             invoker.Invoke(null);
         }
@@ -129,7 +128,7 @@ namespace Unity.VisualScripting.Generated.Aot
             Object op_Inequality_1 = default(Object);
             var op_Inequality_2 = op_Inequality_0 != op_Inequality_1;
 
-            InvokerBase invoker = new StaticFunctionInvoker<Object, Object, System.Boolean>((MethodInfo)null);
+            InvokerBase invoker = new StaticFunctionInvoker<Object, Object, System.Boolean>(null);
             invoker.Invoke(null, op_Inequality_0, op_Inequality_1);
             invoker.Invoke(null);
         }
@@ -137,9 +136,9 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void DiceScript_op_Implicit()
         {
             Object op_Implicit_0 = default(Object);
-            System.Boolean op_Implicit_1 = (System.Boolean)op_Implicit_0;
+            System.Boolean op_Implicit_1 = op_Implicit_0;
 
-            InvokerBase invoker = new StaticFunctionInvoker<Object, System.Boolean>((MethodInfo)null);
+            InvokerBase invoker = new StaticFunctionInvoker<Object, System.Boolean>(null);
             invoker.Invoke(null, op_Implicit_0);
             invoker.Invoke(null);
         }
@@ -150,7 +149,7 @@ namespace Unity.VisualScripting.Generated.Aot
             Object op_Equality_1 = default(Object);
             var op_Equality_2 = op_Equality_0 == op_Equality_1;
 
-            InvokerBase invoker = new StaticFunctionInvoker<Object, Object, System.Boolean>((MethodInfo)null);
+            InvokerBase invoker = new StaticFunctionInvoker<Object, Object, System.Boolean>(null);
             invoker.Invoke(null, op_Equality_0, op_Equality_1);
             invoker.Invoke(null);
         }
@@ -161,7 +160,7 @@ namespace Unity.VisualScripting.Generated.Aot
             Object op_Inequality_1 = default(Object);
             var op_Inequality_2 = op_Inequality_0 != op_Inequality_1;
 
-            InvokerBase invoker = new StaticFunctionInvoker<Object, Object, System.Boolean>((MethodInfo)null);
+            InvokerBase invoker = new StaticFunctionInvoker<Object, Object, System.Boolean>(null);
             invoker.Invoke(null, op_Inequality_0, op_Inequality_1);
             invoker.Invoke(null);
         }
@@ -169,9 +168,9 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void EnemyChoice_op_Implicit()
         {
             Object op_Implicit_0 = default(Object);
-            System.Boolean op_Implicit_1 = (System.Boolean)op_Implicit_0;
+            System.Boolean op_Implicit_1 = op_Implicit_0;
 
-            InvokerBase invoker = new StaticFunctionInvoker<Object, System.Boolean>((MethodInfo)null);
+            InvokerBase invoker = new StaticFunctionInvoker<Object, System.Boolean>(null);
             invoker.Invoke(null, op_Implicit_0);
             invoker.Invoke(null);
         }
@@ -182,7 +181,7 @@ namespace Unity.VisualScripting.Generated.Aot
             Object op_Equality_1 = default(Object);
             var op_Equality_2 = op_Equality_0 == op_Equality_1;
 
-            InvokerBase invoker = new StaticFunctionInvoker<Object, Object, System.Boolean>((MethodInfo)null);
+            InvokerBase invoker = new StaticFunctionInvoker<Object, Object, System.Boolean>(null);
             invoker.Invoke(null, op_Equality_0, op_Equality_1);
             invoker.Invoke(null);
         }
@@ -193,7 +192,7 @@ namespace Unity.VisualScripting.Generated.Aot
             Object op_Inequality_1 = default(Object);
             var op_Inequality_2 = op_Inequality_0 != op_Inequality_1;
 
-            InvokerBase invoker = new StaticFunctionInvoker<Object, Object, System.Boolean>((MethodInfo)null);
+            InvokerBase invoker = new StaticFunctionInvoker<Object, Object, System.Boolean>(null);
             invoker.Invoke(null, op_Inequality_0, op_Inequality_1);
             invoker.Invoke(null);
         }
@@ -201,9 +200,9 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void GameCamera_op_Implicit()
         {
             Object op_Implicit_0 = default(Object);
-            System.Boolean op_Implicit_1 = (System.Boolean)op_Implicit_0;
+            System.Boolean op_Implicit_1 = op_Implicit_0;
 
-            InvokerBase invoker = new StaticFunctionInvoker<Object, System.Boolean>((MethodInfo)null);
+            InvokerBase invoker = new StaticFunctionInvoker<Object, System.Boolean>(null);
             invoker.Invoke(null, op_Implicit_0);
             invoker.Invoke(null);
         }
@@ -214,7 +213,7 @@ namespace Unity.VisualScripting.Generated.Aot
             Object op_Equality_1 = default(Object);
             var op_Equality_2 = op_Equality_0 == op_Equality_1;
 
-            InvokerBase invoker = new StaticFunctionInvoker<Object, Object, System.Boolean>((MethodInfo)null);
+            InvokerBase invoker = new StaticFunctionInvoker<Object, Object, System.Boolean>(null);
             invoker.Invoke(null, op_Equality_0, op_Equality_1);
             invoker.Invoke(null);
         }
@@ -225,7 +224,7 @@ namespace Unity.VisualScripting.Generated.Aot
             Object op_Inequality_1 = default(Object);
             var op_Inequality_2 = op_Inequality_0 != op_Inequality_1;
 
-            InvokerBase invoker = new StaticFunctionInvoker<Object, Object, System.Boolean>((MethodInfo)null);
+            InvokerBase invoker = new StaticFunctionInvoker<Object, Object, System.Boolean>(null);
             invoker.Invoke(null, op_Inequality_0, op_Inequality_1);
             invoker.Invoke(null);
         }
@@ -233,9 +232,9 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void GearDragObject_op_Implicit()
         {
             Object op_Implicit_0 = default(Object);
-            System.Boolean op_Implicit_1 = (System.Boolean)op_Implicit_0;
+            System.Boolean op_Implicit_1 = op_Implicit_0;
 
-            InvokerBase invoker = new StaticFunctionInvoker<Object, System.Boolean>((MethodInfo)null);
+            InvokerBase invoker = new StaticFunctionInvoker<Object, System.Boolean>(null);
             invoker.Invoke(null, op_Implicit_0);
             invoker.Invoke(null);
         }
@@ -246,7 +245,7 @@ namespace Unity.VisualScripting.Generated.Aot
             Object op_Equality_1 = default(Object);
             var op_Equality_2 = op_Equality_0 == op_Equality_1;
 
-            InvokerBase invoker = new StaticFunctionInvoker<Object, Object, System.Boolean>((MethodInfo)null);
+            InvokerBase invoker = new StaticFunctionInvoker<Object, Object, System.Boolean>(null);
             invoker.Invoke(null, op_Equality_0, op_Equality_1);
             invoker.Invoke(null);
         }
@@ -257,7 +256,7 @@ namespace Unity.VisualScripting.Generated.Aot
             Object op_Inequality_1 = default(Object);
             var op_Inequality_2 = op_Inequality_0 != op_Inequality_1;
 
-            InvokerBase invoker = new StaticFunctionInvoker<Object, Object, System.Boolean>((MethodInfo)null);
+            InvokerBase invoker = new StaticFunctionInvoker<Object, Object, System.Boolean>(null);
             invoker.Invoke(null, op_Inequality_0, op_Inequality_1);
             invoker.Invoke(null);
         }
@@ -265,9 +264,9 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void Hex1_op_Implicit()
         {
             Object op_Implicit_0 = default(Object);
-            System.Boolean op_Implicit_1 = (System.Boolean)op_Implicit_0;
+            System.Boolean op_Implicit_1 = op_Implicit_0;
 
-            InvokerBase invoker = new StaticFunctionInvoker<Object, System.Boolean>((MethodInfo)null);
+            InvokerBase invoker = new StaticFunctionInvoker<Object, System.Boolean>(null);
             invoker.Invoke(null, op_Implicit_0);
             invoker.Invoke(null);
         }
@@ -278,7 +277,7 @@ namespace Unity.VisualScripting.Generated.Aot
             Object op_Equality_1 = default(Object);
             var op_Equality_2 = op_Equality_0 == op_Equality_1;
 
-            InvokerBase invoker = new StaticFunctionInvoker<Object, Object, System.Boolean>((MethodInfo)null);
+            InvokerBase invoker = new StaticFunctionInvoker<Object, Object, System.Boolean>(null);
             invoker.Invoke(null, op_Equality_0, op_Equality_1);
             invoker.Invoke(null);
         }
@@ -289,7 +288,7 @@ namespace Unity.VisualScripting.Generated.Aot
             Object op_Inequality_1 = default(Object);
             var op_Inequality_2 = op_Inequality_0 != op_Inequality_1;
 
-            InvokerBase invoker = new StaticFunctionInvoker<Object, Object, System.Boolean>((MethodInfo)null);
+            InvokerBase invoker = new StaticFunctionInvoker<Object, Object, System.Boolean>(null);
             invoker.Invoke(null, op_Inequality_0, op_Inequality_1);
             invoker.Invoke(null);
         }
@@ -297,9 +296,9 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void ReturnDiceNum_op_Implicit()
         {
             Object op_Implicit_0 = default(Object);
-            System.Boolean op_Implicit_1 = (System.Boolean)op_Implicit_0;
+            System.Boolean op_Implicit_1 = op_Implicit_0;
 
-            InvokerBase invoker = new StaticFunctionInvoker<Object, System.Boolean>((MethodInfo)null);
+            InvokerBase invoker = new StaticFunctionInvoker<Object, System.Boolean>(null);
             invoker.Invoke(null, op_Implicit_0);
             invoker.Invoke(null);
         }
@@ -310,7 +309,7 @@ namespace Unity.VisualScripting.Generated.Aot
             Object op_Equality_1 = default(Object);
             var op_Equality_2 = op_Equality_0 == op_Equality_1;
 
-            InvokerBase invoker = new StaticFunctionInvoker<Object, Object, System.Boolean>((MethodInfo)null);
+            InvokerBase invoker = new StaticFunctionInvoker<Object, Object, System.Boolean>(null);
             invoker.Invoke(null, op_Equality_0, op_Equality_1);
             invoker.Invoke(null);
         }
@@ -321,7 +320,7 @@ namespace Unity.VisualScripting.Generated.Aot
             Object op_Inequality_1 = default(Object);
             var op_Inequality_2 = op_Inequality_0 != op_Inequality_1;
 
-            InvokerBase invoker = new StaticFunctionInvoker<Object, Object, System.Boolean>((MethodInfo)null);
+            InvokerBase invoker = new StaticFunctionInvoker<Object, Object, System.Boolean>(null);
             invoker.Invoke(null, op_Inequality_0, op_Inequality_1);
             invoker.Invoke(null);
         }
@@ -329,9 +328,9 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void RollObject_op_Implicit()
         {
             Object op_Implicit_0 = default(Object);
-            System.Boolean op_Implicit_1 = (System.Boolean)op_Implicit_0;
+            System.Boolean op_Implicit_1 = op_Implicit_0;
 
-            InvokerBase invoker = new StaticFunctionInvoker<Object, System.Boolean>((MethodInfo)null);
+            InvokerBase invoker = new StaticFunctionInvoker<Object, System.Boolean>(null);
             invoker.Invoke(null, op_Implicit_0);
             invoker.Invoke(null);
         }
@@ -342,7 +341,7 @@ namespace Unity.VisualScripting.Generated.Aot
             Object op_Equality_1 = default(Object);
             var op_Equality_2 = op_Equality_0 == op_Equality_1;
 
-            InvokerBase invoker = new StaticFunctionInvoker<Object, Object, System.Boolean>((MethodInfo)null);
+            InvokerBase invoker = new StaticFunctionInvoker<Object, Object, System.Boolean>(null);
             invoker.Invoke(null, op_Equality_0, op_Equality_1);
             invoker.Invoke(null);
         }
@@ -353,7 +352,7 @@ namespace Unity.VisualScripting.Generated.Aot
             Object op_Inequality_1 = default(Object);
             var op_Inequality_2 = op_Inequality_0 != op_Inequality_1;
 
-            InvokerBase invoker = new StaticFunctionInvoker<Object, Object, System.Boolean>((MethodInfo)null);
+            InvokerBase invoker = new StaticFunctionInvoker<Object, Object, System.Boolean>(null);
             invoker.Invoke(null, op_Inequality_0, op_Inequality_1);
             invoker.Invoke(null);
         }
@@ -361,9 +360,9 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void SelCard_op_Implicit()
         {
             Object op_Implicit_0 = default(Object);
-            System.Boolean op_Implicit_1 = (System.Boolean)op_Implicit_0;
+            System.Boolean op_Implicit_1 = op_Implicit_0;
 
-            InvokerBase invoker = new StaticFunctionInvoker<Object, System.Boolean>((MethodInfo)null);
+            InvokerBase invoker = new StaticFunctionInvoker<Object, System.Boolean>(null);
             invoker.Invoke(null, op_Implicit_0);
             invoker.Invoke(null);
         }
@@ -374,7 +373,7 @@ namespace Unity.VisualScripting.Generated.Aot
             Object op_Equality_1 = default(Object);
             var op_Equality_2 = op_Equality_0 == op_Equality_1;
 
-            InvokerBase invoker = new StaticFunctionInvoker<Object, Object, System.Boolean>((MethodInfo)null);
+            InvokerBase invoker = new StaticFunctionInvoker<Object, Object, System.Boolean>(null);
             invoker.Invoke(null, op_Equality_0, op_Equality_1);
             invoker.Invoke(null);
         }
@@ -385,7 +384,7 @@ namespace Unity.VisualScripting.Generated.Aot
             Object op_Inequality_1 = default(Object);
             var op_Inequality_2 = op_Inequality_0 != op_Inequality_1;
 
-            InvokerBase invoker = new StaticFunctionInvoker<Object, Object, System.Boolean>((MethodInfo)null);
+            InvokerBase invoker = new StaticFunctionInvoker<Object, Object, System.Boolean>(null);
             invoker.Invoke(null, op_Inequality_0, op_Inequality_1);
             invoker.Invoke(null);
         }
@@ -393,9 +392,9 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void EventTriggerSetup_op_Implicit()
         {
             Object op_Implicit_0 = default(Object);
-            System.Boolean op_Implicit_1 = (System.Boolean)op_Implicit_0;
+            System.Boolean op_Implicit_1 = op_Implicit_0;
 
-            InvokerBase invoker = new StaticFunctionInvoker<Object, System.Boolean>((MethodInfo)null);
+            InvokerBase invoker = new StaticFunctionInvoker<Object, System.Boolean>(null);
             invoker.Invoke(null, op_Implicit_0);
             invoker.Invoke(null);
         }
@@ -406,7 +405,7 @@ namespace Unity.VisualScripting.Generated.Aot
             Object op_Equality_1 = default(Object);
             var op_Equality_2 = op_Equality_0 == op_Equality_1;
 
-            InvokerBase invoker = new StaticFunctionInvoker<Object, Object, System.Boolean>((MethodInfo)null);
+            InvokerBase invoker = new StaticFunctionInvoker<Object, Object, System.Boolean>(null);
             invoker.Invoke(null, op_Equality_0, op_Equality_1);
             invoker.Invoke(null);
         }
@@ -417,7 +416,7 @@ namespace Unity.VisualScripting.Generated.Aot
             Object op_Inequality_1 = default(Object);
             var op_Inequality_2 = op_Inequality_0 != op_Inequality_1;
 
-            InvokerBase invoker = new StaticFunctionInvoker<Object, Object, System.Boolean>((MethodInfo)null);
+            InvokerBase invoker = new StaticFunctionInvoker<Object, Object, System.Boolean>(null);
             invoker.Invoke(null, op_Inequality_0, op_Inequality_1);
             invoker.Invoke(null);
         }
@@ -425,9 +424,9 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void TransitionScript_op_Implicit()
         {
             Object op_Implicit_0 = default(Object);
-            System.Boolean op_Implicit_1 = (System.Boolean)op_Implicit_0;
+            System.Boolean op_Implicit_1 = op_Implicit_0;
 
-            InvokerBase invoker = new StaticFunctionInvoker<Object, System.Boolean>((MethodInfo)null);
+            InvokerBase invoker = new StaticFunctionInvoker<Object, System.Boolean>(null);
             invoker.Invoke(null, op_Implicit_0);
             invoker.Invoke(null);
         }
@@ -438,7 +437,7 @@ namespace Unity.VisualScripting.Generated.Aot
             Object op_Equality_1 = default(Object);
             var op_Equality_2 = op_Equality_0 == op_Equality_1;
 
-            InvokerBase invoker = new StaticFunctionInvoker<Object, Object, System.Boolean>((MethodInfo)null);
+            InvokerBase invoker = new StaticFunctionInvoker<Object, Object, System.Boolean>(null);
             invoker.Invoke(null, op_Equality_0, op_Equality_1);
             invoker.Invoke(null);
         }
@@ -449,7 +448,7 @@ namespace Unity.VisualScripting.Generated.Aot
             Object op_Inequality_1 = default(Object);
             var op_Inequality_2 = op_Inequality_0 != op_Inequality_1;
 
-            InvokerBase invoker = new StaticFunctionInvoker<Object, Object, System.Boolean>((MethodInfo)null);
+            InvokerBase invoker = new StaticFunctionInvoker<Object, Object, System.Boolean>(null);
             invoker.Invoke(null, op_Inequality_0, op_Inequality_1);
             invoker.Invoke(null);
         }
@@ -457,9 +456,9 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void PlayerScript_op_Implicit()
         {
             Object op_Implicit_0 = default(Object);
-            System.Boolean op_Implicit_1 = (System.Boolean)op_Implicit_0;
+            System.Boolean op_Implicit_1 = op_Implicit_0;
 
-            InvokerBase invoker = new StaticFunctionInvoker<Object, System.Boolean>((MethodInfo)null);
+            InvokerBase invoker = new StaticFunctionInvoker<Object, System.Boolean>(null);
             invoker.Invoke(null, op_Implicit_0);
             invoker.Invoke(null);
         }
@@ -470,7 +469,7 @@ namespace Unity.VisualScripting.Generated.Aot
             Object op_Equality_1 = default(Object);
             var op_Equality_2 = op_Equality_0 == op_Equality_1;
 
-            InvokerBase invoker = new StaticFunctionInvoker<Object, Object, System.Boolean>((MethodInfo)null);
+            InvokerBase invoker = new StaticFunctionInvoker<Object, Object, System.Boolean>(null);
             invoker.Invoke(null, op_Equality_0, op_Equality_1);
             invoker.Invoke(null);
         }
@@ -481,7 +480,7 @@ namespace Unity.VisualScripting.Generated.Aot
             Object op_Inequality_1 = default(Object);
             var op_Inequality_2 = op_Inequality_0 != op_Inequality_1;
 
-            InvokerBase invoker = new StaticFunctionInvoker<Object, Object, System.Boolean>((MethodInfo)null);
+            InvokerBase invoker = new StaticFunctionInvoker<Object, Object, System.Boolean>(null);
             invoker.Invoke(null, op_Inequality_0, op_Inequality_1);
             invoker.Invoke(null);
         }
@@ -489,9 +488,9 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void InGameUiController_op_Implicit()
         {
             Object op_Implicit_0 = default(Object);
-            System.Boolean op_Implicit_1 = (System.Boolean)op_Implicit_0;
+            System.Boolean op_Implicit_1 = op_Implicit_0;
 
-            InvokerBase invoker = new StaticFunctionInvoker<Object, System.Boolean>((MethodInfo)null);
+            InvokerBase invoker = new StaticFunctionInvoker<Object, System.Boolean>(null);
             invoker.Invoke(null, op_Implicit_0);
             invoker.Invoke(null);
         }
@@ -502,7 +501,7 @@ namespace Unity.VisualScripting.Generated.Aot
             Object op_Equality_1 = default(Object);
             var op_Equality_2 = op_Equality_0 == op_Equality_1;
 
-            InvokerBase invoker = new StaticFunctionInvoker<Object, Object, System.Boolean>((MethodInfo)null);
+            InvokerBase invoker = new StaticFunctionInvoker<Object, Object, System.Boolean>(null);
             invoker.Invoke(null, op_Equality_0, op_Equality_1);
             invoker.Invoke(null);
         }
@@ -513,7 +512,7 @@ namespace Unity.VisualScripting.Generated.Aot
             Object op_Inequality_1 = default(Object);
             var op_Inequality_2 = op_Inequality_0 != op_Inequality_1;
 
-            InvokerBase invoker = new StaticFunctionInvoker<Object, Object, System.Boolean>((MethodInfo)null);
+            InvokerBase invoker = new StaticFunctionInvoker<Object, Object, System.Boolean>(null);
             invoker.Invoke(null, op_Inequality_0, op_Inequality_1);
             invoker.Invoke(null);
         }
@@ -521,9 +520,9 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void ShowMyScore_op_Implicit()
         {
             Object op_Implicit_0 = default(Object);
-            System.Boolean op_Implicit_1 = (System.Boolean)op_Implicit_0;
+            System.Boolean op_Implicit_1 = op_Implicit_0;
 
-            InvokerBase invoker = new StaticFunctionInvoker<Object, System.Boolean>((MethodInfo)null);
+            InvokerBase invoker = new StaticFunctionInvoker<Object, System.Boolean>(null);
             invoker.Invoke(null, op_Implicit_0);
             invoker.Invoke(null);
         }
@@ -534,7 +533,7 @@ namespace Unity.VisualScripting.Generated.Aot
             Object op_Equality_1 = default(Object);
             var op_Equality_2 = op_Equality_0 == op_Equality_1;
 
-            InvokerBase invoker = new StaticFunctionInvoker<Object, Object, System.Boolean>((MethodInfo)null);
+            InvokerBase invoker = new StaticFunctionInvoker<Object, Object, System.Boolean>(null);
             invoker.Invoke(null, op_Equality_0, op_Equality_1);
             invoker.Invoke(null);
         }
@@ -545,7 +544,7 @@ namespace Unity.VisualScripting.Generated.Aot
             Object op_Inequality_1 = default(Object);
             var op_Inequality_2 = op_Inequality_0 != op_Inequality_1;
 
-            InvokerBase invoker = new StaticFunctionInvoker<Object, Object, System.Boolean>((MethodInfo)null);
+            InvokerBase invoker = new StaticFunctionInvoker<Object, Object, System.Boolean>(null);
             invoker.Invoke(null, op_Inequality_0, op_Inequality_1);
             invoker.Invoke(null);
         }
@@ -553,9 +552,9 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void TutorialPage_op_Implicit()
         {
             Object op_Implicit_0 = default(Object);
-            System.Boolean op_Implicit_1 = (System.Boolean)op_Implicit_0;
+            System.Boolean op_Implicit_1 = op_Implicit_0;
 
-            InvokerBase invoker = new StaticFunctionInvoker<Object, System.Boolean>((MethodInfo)null);
+            InvokerBase invoker = new StaticFunctionInvoker<Object, System.Boolean>(null);
             invoker.Invoke(null, op_Implicit_0);
             invoker.Invoke(null);
         }
@@ -566,7 +565,7 @@ namespace Unity.VisualScripting.Generated.Aot
             Object op_Equality_1 = default(Object);
             var op_Equality_2 = op_Equality_0 == op_Equality_1;
 
-            InvokerBase invoker = new StaticFunctionInvoker<Object, Object, System.Boolean>((MethodInfo)null);
+            InvokerBase invoker = new StaticFunctionInvoker<Object, Object, System.Boolean>(null);
             invoker.Invoke(null, op_Equality_0, op_Equality_1);
             invoker.Invoke(null);
         }
@@ -577,7 +576,7 @@ namespace Unity.VisualScripting.Generated.Aot
             Object op_Inequality_1 = default(Object);
             var op_Inequality_2 = op_Inequality_0 != op_Inequality_1;
 
-            InvokerBase invoker = new StaticFunctionInvoker<Object, Object, System.Boolean>((MethodInfo)null);
+            InvokerBase invoker = new StaticFunctionInvoker<Object, Object, System.Boolean>(null);
             invoker.Invoke(null, op_Inequality_0, op_Inequality_1);
             invoker.Invoke(null);
         }
@@ -585,9 +584,9 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void IntroManager_op_Implicit()
         {
             Object op_Implicit_0 = default(Object);
-            System.Boolean op_Implicit_1 = (System.Boolean)op_Implicit_0;
+            System.Boolean op_Implicit_1 = op_Implicit_0;
 
-            InvokerBase invoker = new StaticFunctionInvoker<Object, System.Boolean>((MethodInfo)null);
+            InvokerBase invoker = new StaticFunctionInvoker<Object, System.Boolean>(null);
             invoker.Invoke(null, op_Implicit_0);
             invoker.Invoke(null);
         }
@@ -598,7 +597,7 @@ namespace Unity.VisualScripting.Generated.Aot
             Object op_Equality_1 = default(Object);
             var op_Equality_2 = op_Equality_0 == op_Equality_1;
 
-            InvokerBase invoker = new StaticFunctionInvoker<Object, Object, System.Boolean>((MethodInfo)null);
+            InvokerBase invoker = new StaticFunctionInvoker<Object, Object, System.Boolean>(null);
             invoker.Invoke(null, op_Equality_0, op_Equality_1);
             invoker.Invoke(null);
         }
@@ -609,7 +608,7 @@ namespace Unity.VisualScripting.Generated.Aot
             Object op_Inequality_1 = default(Object);
             var op_Inequality_2 = op_Inequality_0 != op_Inequality_1;
 
-            InvokerBase invoker = new StaticFunctionInvoker<Object, Object, System.Boolean>((MethodInfo)null);
+            InvokerBase invoker = new StaticFunctionInvoker<Object, Object, System.Boolean>(null);
             invoker.Invoke(null, op_Inequality_0, op_Inequality_1);
             invoker.Invoke(null);
         }
@@ -617,9 +616,9 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void Login_op_Implicit()
         {
             Object op_Implicit_0 = default(Object);
-            System.Boolean op_Implicit_1 = (System.Boolean)op_Implicit_0;
+            System.Boolean op_Implicit_1 = op_Implicit_0;
 
-            InvokerBase invoker = new StaticFunctionInvoker<Object, System.Boolean>((MethodInfo)null);
+            InvokerBase invoker = new StaticFunctionInvoker<Object, System.Boolean>(null);
             invoker.Invoke(null, op_Implicit_0);
             invoker.Invoke(null);
         }
@@ -630,7 +629,7 @@ namespace Unity.VisualScripting.Generated.Aot
             Object op_Equality_1 = default(Object);
             var op_Equality_2 = op_Equality_0 == op_Equality_1;
 
-            InvokerBase invoker = new StaticFunctionInvoker<Object, Object, System.Boolean>((MethodInfo)null);
+            InvokerBase invoker = new StaticFunctionInvoker<Object, Object, System.Boolean>(null);
             invoker.Invoke(null, op_Equality_0, op_Equality_1);
             invoker.Invoke(null);
         }
@@ -641,7 +640,7 @@ namespace Unity.VisualScripting.Generated.Aot
             Object op_Inequality_1 = default(Object);
             var op_Inequality_2 = op_Inequality_0 != op_Inequality_1;
 
-            InvokerBase invoker = new StaticFunctionInvoker<Object, Object, System.Boolean>((MethodInfo)null);
+            InvokerBase invoker = new StaticFunctionInvoker<Object, Object, System.Boolean>(null);
             invoker.Invoke(null, op_Inequality_0, op_Inequality_1);
             invoker.Invoke(null);
         }
@@ -649,9 +648,9 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void MainSceneManager_op_Implicit()
         {
             Object op_Implicit_0 = default(Object);
-            System.Boolean op_Implicit_1 = (System.Boolean)op_Implicit_0;
+            System.Boolean op_Implicit_1 = op_Implicit_0;
 
-            InvokerBase invoker = new StaticFunctionInvoker<Object, System.Boolean>((MethodInfo)null);
+            InvokerBase invoker = new StaticFunctionInvoker<Object, System.Boolean>(null);
             invoker.Invoke(null, op_Implicit_0);
             invoker.Invoke(null);
         }
@@ -662,7 +661,7 @@ namespace Unity.VisualScripting.Generated.Aot
             Object op_Equality_1 = default(Object);
             var op_Equality_2 = op_Equality_0 == op_Equality_1;
 
-            InvokerBase invoker = new StaticFunctionInvoker<Object, Object, System.Boolean>((MethodInfo)null);
+            InvokerBase invoker = new StaticFunctionInvoker<Object, Object, System.Boolean>(null);
             invoker.Invoke(null, op_Equality_0, op_Equality_1);
             invoker.Invoke(null);
         }
@@ -673,7 +672,7 @@ namespace Unity.VisualScripting.Generated.Aot
             Object op_Inequality_1 = default(Object);
             var op_Inequality_2 = op_Inequality_0 != op_Inequality_1;
 
-            InvokerBase invoker = new StaticFunctionInvoker<Object, Object, System.Boolean>((MethodInfo)null);
+            InvokerBase invoker = new StaticFunctionInvoker<Object, Object, System.Boolean>(null);
             invoker.Invoke(null, op_Inequality_0, op_Inequality_1);
             invoker.Invoke(null);
         }
@@ -685,9 +684,9 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void MainSceneNetworkManager_op_Implicit()
         {
             Object op_Implicit_0 = default(Object);
-            System.Boolean op_Implicit_1 = (System.Boolean)op_Implicit_0;
+            System.Boolean op_Implicit_1 = op_Implicit_0;
 
-            InvokerBase invoker = new StaticFunctionInvoker<Object, System.Boolean>((MethodInfo)null);
+            InvokerBase invoker = new StaticFunctionInvoker<Object, System.Boolean>(null);
             invoker.Invoke(null, op_Implicit_0);
             invoker.Invoke(null);
         }
@@ -698,7 +697,7 @@ namespace Unity.VisualScripting.Generated.Aot
             Object op_Equality_1 = default(Object);
             var op_Equality_2 = op_Equality_0 == op_Equality_1;
 
-            InvokerBase invoker = new StaticFunctionInvoker<Object, Object, System.Boolean>((MethodInfo)null);
+            InvokerBase invoker = new StaticFunctionInvoker<Object, Object, System.Boolean>(null);
             invoker.Invoke(null, op_Equality_0, op_Equality_1);
             invoker.Invoke(null);
         }
