@@ -16,9 +16,9 @@ namespace UnityEngine
             return !(x == y);
         }
 
-        public static implicit operator bool(Object exists)
+        public static implicit operator bool(Object value)
         {
-            return !ReferenceEquals(exists, null);
+            return !ReferenceEquals(value, null);
         }
     }
 }
