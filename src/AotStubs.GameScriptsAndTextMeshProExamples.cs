@@ -6,8 +6,8 @@ namespace Unity.VisualScripting.Generated.Aot
     {
         /// <summary>
         /// [Preserve] stops Unity's managed code stripping from removing this method, which would
-        /// take its operator and invoker references with it. Only the inequality form is kept under
-        /// the MainSceneNetworkManager name.
+        /// take its operator and invoker references with it. The other two MainSceneNetworkManager
+        /// stubs are in AotStubs.cs.
         /// </summary>
         [Preserve]
         public static void MainSceneNetworkManager_op_Inequality()
